@@ -32,7 +32,7 @@ namespace MIBERA.Workflow.DocumentBase {
     }
 
     /// <summary>
-    /// Raises the document events for one workflow instance; added to the runtime's ExternalDataExchangeService.
+    /// Raises the document events, each call for one workflow instance; added to the runtime's ExternalDataExchangeService.
     /// </summary>
     public class DocumentService : IDocumentService {
         public event EventHandler<DocumentEventArgs> RaiseApproveDocumentWorkflowEvent;
