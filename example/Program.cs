@@ -38,9 +38,9 @@ namespace MIBERA.Example {
                 }
                 string[] words = line.Split(' ', 2, StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries);
                 try {
-                    if (line.Trim() == "approve") {
+                    if (words.Length == 1 && words[0] == "approve") {
                         service.Approve(id, document);
-                    } else if (line.Trim() == "reject") {
+                    } else if (words.Length == 1 && words[0] == "reject") {
                         service.Reject(id, document);
                     } else if (words.Length == 2 && words[0] == "assign") {
                         service.Assign(id, document, words[1], null, null);
