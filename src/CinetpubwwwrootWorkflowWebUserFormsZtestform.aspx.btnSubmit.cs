@@ -86,7 +86,7 @@ namespace MIBERA {
             MIBERA.Workflow.Activities.Parameter parameter2 = new MIBERA.Workflow.Activities.Parameter();
             MIBERA.Workflow.Activities.Parameter parameter3 = new MIBERA.Workflow.Activities.Parameter();
             MIBERA.Workflow.Activities.Parameter parameter4 = new MIBERA.Workflow.Activities.Parameter();
-            System.Collections.Generic.List<MIBERA.Workflow.Activities.Parameter> activityganerictypeparamlist1 = new System.Collections.Generic.List<MIBERA.Workflow.Activities.Parameter>();
+            System.Collections.Generic.List<MIBERA.Workflow.Activities.Parameter> activitygenerictypeparamlist1 = new System.Collections.Generic.List<MIBERA.Workflow.Activities.Parameter>();
             this.rejectDocumentActivity1 = new global::MIBERA.Workflow.Activities.RejectDocumentActivity();
             this.approveDocumentActivity1 = new global::MIBERA.Workflow.Activities.ApproveDocumentActivity();
             this.eventDrivenActivity2 = new System.Workflow.Activities.EventDrivenActivity();
@@ -296,11 +296,11 @@ namespace MIBERA {
             parameter4.Name = "ctrlvalueofPRValue";
             parameter4.Type = global::MIBERA.Workflow.Activities.ParameterType.PropertyName;
             parameter4.Value = "";
-            activityganerictypeparamlist1.Add(parameter1);
-            activityganerictypeparamlist1.Add(parameter2);
-            activityganerictypeparamlist1.Add(parameter3);
-            activityganerictypeparamlist1.Add(parameter4);
-            this.importPageActivity1.DynamicProperties = activityganerictypeparamlist1;
+            activitygenerictypeparamlist1.Add(parameter1);
+            activitygenerictypeparamlist1.Add(parameter2);
+            activitygenerictypeparamlist1.Add(parameter3);
+            activitygenerictypeparamlist1.Add(parameter4);
+            this.importPageActivity1.DynamicProperties = activitygenerictypeparamlist1;
             this.importPageActivity1.FilePath = "C:\\inetpub\\wwwroot\\Workflow\\Web\\UserForms\\Ztestform.aspx";
             this.importPageActivity1.Name = "importPageActivity1";
             // MyWorkflow
